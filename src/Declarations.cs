@@ -117,6 +117,9 @@ namespace TinyMARCEditor
             foreach (MARC_Field R in Record.Sorted_MARC_Tag_List)
             {
                 DataGridViewRow nrowr = (DataGridViewRow)DG.Rows[0].Clone();
+                // Mono's Clone copies the cell values too; the row starts empty, as on .NET Framework,
+                // so that clearEmptyRows drops the one left unfilled for an 880.
+                foreach (DataGridViewCell Cell in nrowr.Cells) { Cell.Value = null; }
                 DG.Rows.Add(nrowr);
                 i++;
 

@@ -1239,7 +1239,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        BK006_Extract yy = new BK006_Extract("asd");
+                        BK006_Extract yy = new BK006_Extract(SobekCM.Bib_Package.MARC.ControlFields.BK006_Extract.Book_Type.Book);
                         TagValues = yy.BK006_Make();
                     }
                     Books(TagValues);
@@ -1259,7 +1259,7 @@ namespace TinyMARCEditor
                     {
                         // Manuscript music shares the Music layout with "c". Only the subtype
                         // passed here differs.
-                        MU006_Extract yy = new MU006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MU006_Extract.Music_Type.MANUSCRIPT);
+                        MU006_Extract yy = new MU006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MU006_Extract.Music_Type.Manuscript_notated_music);
                         TagValues = yy.MU006_Make();
                     }
                     Music(TagValues);
@@ -1268,7 +1268,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        MP006_Extract yy = new MP006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MP006_Extract.Map_Type.PRINT);
+                        MP006_Extract yy = new MP006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MP006_Extract.Map_Type.Cartographic_material);
                         TagValues = yy.MP006_Make();
                     }
                     Maps(TagValues);
@@ -1277,7 +1277,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        MP006_Extract yy = new MP006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MP006_Extract.Map_Type.MANUSCRIPT);
+                        MP006_Extract yy = new MP006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MP006_Extract.Map_Type.Manuscript_cartographic_material);
                         TagValues = yy.MP006_Make();
                     }
                     Maps(TagValues);
@@ -1286,7 +1286,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.MOTION_PICTURE);
+                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.Projected_medium);
                         TagValues = yy.VM006_Make();
                     }
                     Visual_Materials(TagValues);
@@ -1295,7 +1295,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        MU006_Extract yy = new MU006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MU006_Extract.Music_Type.NON_MUSICAL);
+                        MU006_Extract yy = new MU006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MU006_Extract.Music_Type.Nonmusical_sound_recording);
                         TagValues = yy.MU006_Make();
                     }
                     Music(TagValues);
@@ -1304,7 +1304,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        MU006_Extract yy = new MU006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MU006_Extract.Music_Type.MUSICAL);
+                        MU006_Extract yy = new MU006_Extract(SobekCM.Bib_Package.MARC.ControlFields.MU006_Extract.Music_Type.Musical_sound_recording);
                         TagValues = yy.MU006_Make();
                     }
                     Music(TagValues);
@@ -1313,7 +1313,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.TWO_DIMENSIONAL);
+                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.Two_dimensional_nonprojectable_graphic);
                         TagValues = yy.VM006_Make();
                     }
                     Visual_Materials(TagValues);
@@ -1331,7 +1331,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.KIT);
+                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.Kit);
                         TagValues = yy.VM006_Make();
                     }
                     Visual_Materials(TagValues);
@@ -1349,7 +1349,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.ARTIFACT);
+                        VM006_Extract yy = new VM006_Extract(SobekCM.Bib_Package.MARC.ControlFields.VM006_Extract.VM_Type.Three_dimensional_artifact);
                         TagValues = yy.VM006_Make();
                     }
                     Visual_Materials(TagValues);
@@ -1358,7 +1358,7 @@ namespace TinyMARCEditor
                     label1.Text = this.Text;
                     if (IsNew)
                     {
-                        BK006_Extract yy = new BK006_Extract(SobekCM.Bib_Package.MARC.ControlFields.BK006_Extract.Book_Type.MANUSCRIPT);
+                        BK006_Extract yy = new BK006_Extract(SobekCM.Bib_Package.MARC.ControlFields.BK006_Extract.Book_Type.Manuscript_language_material);
                         TagValues = yy.BK006_Make();
                     }
                     Books(TagValues);

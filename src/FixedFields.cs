@@ -168,7 +168,7 @@ namespace TinyMARCEditor
             // definition name.
             string selectitem = CMB_Types.SelectedItem.ToString();
             Text = selectitem;
-            Fill_PositionPortionsList(selectitem);
+            Fill_PositionPortionsList008(selectitem);
         }
 
             /// <summary> Fills the list of fixed tag positions that will be displayed on the datagrid </summary>
@@ -428,6 +428,7 @@ namespace TinyMARCEditor
                 List<string> StringValues = ValuesList.ConvertAll(x => x.ToString());
                 foreach (DataGridViewRow DgRow in Field007DG.Rows)
                 {
+                    DgRow.Cells[0].Value = StringValues[DgRow.Index];
                     string Position = DgRow.HeaderCell.Value.ToString();
                     List<String> slist = new List<String>();
 
@@ -1126,7 +1127,9 @@ namespace TinyMARCEditor
             int currentRowIndex = Field007DG.CurrentCell.RowIndex;
 
             string Position = Field007DG.CurrentRow.HeaderCell.Value.ToString();
-            string stag = CMB_Types.SelectedItem.ToString();
+            // The tag comes from the form's Text, with the common 008 positions under "008--ALL".
+            int ipos = Convert.ToInt16(Position.Substring(0, 2));
+            string stag = (Text.Contains("008") && (ipos < 16 || ipos > 34)) ? "008--ALL" : Text;
 
             int PositionLength = Bib_FixedTags.Position_Length(stag, Position);
             if (PositionLength > 0)

@@ -93,8 +93,9 @@ namespace SobekCM.Bib_Package.MARC
             Directory.Append(Field_Terminator);
             Data.Append(Record_Terminator);
 
+            // The directory is ASCII; the data is the fields' bytes and the record terminator
             int Base_Address = 24 + Directory.Length;
-            int Record_Length = Base_Address + Encoding.UTF8.GetByteCount(Data.ToString());
+            int Record_Length = Base_Address + Offset + 1;
             string Leader_Out = Leader.PadRight(24).Substring(0, 24);
             Leader_Out = Record_Length.ToString("00000") + Leader_Out.Substring(5, 7) + Base_Address.ToString("00000") + Leader_Out.Substring(17);
             return Leader_Out + Directory + Data;

@@ -288,6 +288,7 @@ namespace TinyMARCEditor
         {
             try
             {
+                Field007DG.EndEdit();
                 string Position = Field007DG.CurrentRow.HeaderCell.Value.ToString();
                 List<String> slist = new List<String>();
     
@@ -1238,9 +1239,8 @@ namespace TinyMARCEditor
 
                 // Each row contributes exactly its position's length, so the rows must stay in
                 // sorted position order for the concatenation to line up with the field layout.
-                // Substring throws if a cell holds fewer characters than that length, which is why
-                // the grid is filled with space-padded values of full length.
-                Fixed_Tag = Fixed_Tag + DgRow.Cells[0].Value.ToString().Substring(0, PositionLength);
+                // A shorter value is left-justified and filled with blanks up to that length.
+                Fixed_Tag = Fixed_Tag + DgRow.Cells[0].Value.ToString().PadRight(PositionLength).Substring(0, PositionLength);
                 // Help-list codes use "#" for a blank; converting after every append keeps the
                 // returned string in blank form, and the Replace is repeated over the whole
                 // accumulated string each pass.

@@ -56,6 +56,7 @@ namespace TinyMARCEditor
         {
             Record_DG.Rows.Clear();
             Decl.Record_To_Grid(Record, Decl.Delimiter_Char, ref Record_DG);
+            Record_DG.ClearSelection();
         }
 
         private void MNU_Open_Click(object sender, EventArgs e)

@@ -36,6 +36,25 @@ namespace TinyMARCEditor.Tests
         }
 
         [Fact]
+        public void FixedFields_fills_a_short_value_with_blanks_and_lists_the_codes_of_a_position_being_edited()
+        {
+            FixedFields Fixed = new FixedFields { Which_Tag = FixedFields.Fixed_Tag_enum.Bib_008, FixedValues = Samples.Book_008, sLeader = Samples.Book_Leader, DG_Font = Control.DefaultFont };
+            DataGridView Rows = Grid(Fixed);
+            DataGridViewRow Illustrations = Rows.Rows.Cast<DataGridViewRow>().Single(x => x.HeaderCell.Value.ToString().StartsWith("18"));
+
+            // Mono begins the edit on the second click before CellDoubleClick runs
+            Rows.CurrentCell = Illustrations.Cells[0];
+            Rows.BeginEdit(true);
+            Samples.Call(Fixed, "Field007DG_CellDoubleClick", Fixed, new DataGridViewCellEventArgs(0, Illustrations.Index));
+            Assert.Contains(Samples.Member<ListBox>(Fixed, "LST_Help").Items.Cast<object>(), x => x.ToString().StartsWith("b"));
+
+            Rows.EndEdit();
+            Illustrations.Cells[0].Value = "bc";
+            Save(Fixed);
+            Assert.Equal(Samples.Book_008.Remove(18, 4).Insert(18, "bc  "), Fixed.FixedValues);
+        }
+
+        [Fact]
         public void FixedFields_saves_an_existing_007_unchanged()
         {
             FixedFields Fixed = new FixedFields { Which_Tag = FixedFields.Fixed_Tag_enum.Tag_007, FixedValues = "cr una008uuuuu", DG_Font = Control.DefaultFont };

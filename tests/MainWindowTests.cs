@@ -25,6 +25,12 @@ namespace TinyMARCEditor.Tests
             // Record length and base address are filled in; the rest of the leader stays
             Assert.Equal(Samples.Book_Leader.Substring(5, 7), Read_Back[0].Substring(10, 7));
             Assert.Equal(new System.IO.FileInfo(Saved).Length.ToString("00000"), Read_Back[0].Substring(5, 5));
+
+            // Opened again in the window on screen, no Tag cell but the current one is selected
+            Window.Show();
+            Window.Open_Record(Saved);
+            Assert.DoesNotContain(Window.Record_DG.Rows.Cast<DataGridViewRow>(), x => x.Cells[0].Selected && x.Cells[0] != Window.Record_DG.CurrentCell);
+            Window.Close();
         }
 
         [Fact]

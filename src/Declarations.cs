@@ -123,9 +123,8 @@ namespace TinyMARCEditor
                 DG.Rows.Add(nrowr);
                 i++;
 
-                // Control fields carry a single value in column 3 and no indicators; tag 9 falls
-                // through to the data-field branch.
-                if (R.Tag < 9) //The 006-009 Content Designation fields are known as control fields
+                // Control fields carry a single value in column 3 and no indicators.
+                if (R.Tag < 10) //The 006-009 Content Designation fields are known as control fields
                 {
                     DG.Rows[i].Cells[0].Value = Adjust_TAGs(R.Tag);
                     DG.Rows[i].Cells[3].Value = R.Control_Field_Value.TrimStart();
@@ -144,9 +143,8 @@ namespace TinyMARCEditor
                 else
                 {
                     // Tag 880 fields are skipped here because they are emitted only beside the
-                    // field whose $6 points at them; an 880 with no partner never reaches the
-                    // grid.
-                    if (R.Tag != 880)
+                    // field whose $6 points at them; an 880 with no partner gets a row of its own.
+                    if (R.Tag != 880 || !Record.Sorted_MARC_Tag_List.Exists(x => x.Tag != 880 && x.has_Subfield('6') && R['6'].StartsWith(Adjust_TAGs(x.Tag) + x['6'].Substring(3, 3))))
                     {
                         string sID = "";    string sInd = "";   
                         DG.Rows[i].Cells[0].Value = Adjust_TAGs(R.Tag);
@@ -163,11 +161,11 @@ namespace TinyMARCEditor
                             //Find out whether field 880 does also exist in this record
                             if (SF.Subfield_Code == '6' && R.Tag != 880)
                             {
-                                // The 880 entry index comes from characters 4-5 of the $6 data,
-                                // minus one, so "245-02" selects the second 880 field (index 1);
-                                // data shorter than six characters or non-numeric there throws.
-                                SectionNumber = (Convert.ToInt16((SF.Data).Substring(4, 2)) - 1);
-                                IsModif = true;
+                                // The 880 entry is the one whose $6 holds this tag and the
+                                // occurrence number of this $6, so "880-02" in a 245 selects the
+                                // 880 with "245-02"; data shorter than six characters throws.
+                                SectionNumber = Record[880].FindIndex(x => x['6'].StartsWith(Adjust_TAGs(R.Tag) + SF.Data.Substring(3, 3)));
+                                IsModif = SectionNumber >= 0;
                             }
                         }
 
@@ -216,11 +214,11 @@ namespace TinyMARCEditor
 
             foreach (DataGridViewRow R in DG.Rows)
             {
-                // Any failing row, such as one with a null cell, is silently left out of the
-                // record instead of stopping the rebuild.
+                // A failing row, such as one whose tag is not a number, is left out of the record
+                // with a message; the empty new row at the bottom is left out silently.
                 try
                 {
-                    string sTag = R.Cells[0].Value.ToString();
+                    string sTag = Convert.ToString(R.Cells[0].Value);
 
                     if(sTag == "LDR")
                     {
@@ -230,20 +228,19 @@ namespace TinyMARCEditor
                     {
                         int TagN;   string I1;  string I2;  string CntlFieldValue; // Control Field Value
                         // Tag text must parse as a number; "LDR" is handled above, and any other
-                        // text throws and the row is skipped by the empty catch.
-                        if (Convert.ToInt16(sTag) < 9)   // Control field
+                        // text throws and the row is skipped by the catch.
+                        if (Convert.ToInt16(sTag) < 10)   // Control field
                         {
                             MARC_Field NewCntlField = new MARC_Field();
 
                             sTag = R.Cells[0].Value.ToString();
-                            CntlFieldValue = R.Cells[3].Value.ToString().TrimStart();
+                            CntlFieldValue = Convert.ToString(R.Cells[3].Value).TrimStart();
 
                             NewCntlField.Tag = Convert.ToInt16(sTag);
                             NewCntlField.Control_Field_Value = CntlFieldValue;
 
                             Rec.Add_Field(NewCntlField);
                         }
-                        // Tag 9 meets neither test, so a row tagged 009 is dropped.
                         if (Convert.ToInt16(sTag) > 9)
                         {
                             string strTemp_I1_I2 = "  ";
@@ -251,15 +248,15 @@ namespace TinyMARCEditor
                             
                             sTag= R.Cells[0].Value.ToString();
                             TagN = Convert.ToInt16(sTag);
-                            I1 = R.Cells[1].Value.ToString();
-                            I2 = R.Cells[2].Value.ToString();
+                            I1 = Convert.ToString(R.Cells[1].Value);
+                            I2 = Convert.ToString(R.Cells[2].Value);
 
-                            // Empty indicators stay empty, so strTemp_I1_I2 can be shorter than
-                            // two characters.
-                            if (string.IsNullOrEmpty(I1)) { I1 = ""; }
-                            if (string.IsNullOrEmpty(I2)) { I2 = ""; }
+                            // Empty indicators become blanks, so strTemp_I1_I2 is always two
+                            // characters.
+                            if (string.IsNullOrEmpty(I1)) { I1 = " "; }
+                            if (string.IsNullOrEmpty(I2)) { I2 = " "; }
 
-                            CntlFieldValue = R.Cells[3].Value.ToString();
+                            CntlFieldValue = Convert.ToString(R.Cells[3].Value);
                             // Subfield text is rebuilt with '|' as the separator before splitting,
                             // so a literal '|' in the data also splits a subfield.
                             CntlFieldValue = CntlFieldValue.Replace(Delimter_Char, '|');
@@ -288,15 +285,16 @@ namespace TinyMARCEditor
                             }
 
                             NewField = Rec.Add_Field(TagN, strTemp_I1_I2, CntlFieldValue, '|');
-
-                            Rec.Add_Field(NewField);
                         }
                     }
                 }
 
-                catch
+                catch (Exception ex)
                 {
-
+                    if (!R.IsNewRow)
+                    {
+                        MessageBox.Show("Row " + (R.Index + 1) + " is left out of the record: " + ex.Message);
+                    }
                 }
             }
             string SGVU = Rec.To_Machine_Readable_Record();

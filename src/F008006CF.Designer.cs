@@ -109,6 +109,7 @@ namespace TinyMARCEditor
             // 
             this.TXT_ModifiedRecord.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.TXT_ModifiedRecord.Location = new System.Drawing.Point(221, 7);
+            this.TXT_ModifiedRecord.MaxLength = 1;
             this.TXT_ModifiedRecord.Name = "TXT_ModifiedRecord";
             this.TXT_ModifiedRecord.Size = new System.Drawing.Size(24, 20);
             this.TXT_ModifiedRecord.TabIndex = 1;

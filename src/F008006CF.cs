@@ -99,8 +99,6 @@ namespace TinyMARCEditor
             CF008.CF_Type26 = Convert.ToChar(TXT_Content_Nature_24_27.Text.PadRight(1));
             CF008.Government_Publication28 = Convert.ToChar(TXT_Government_Publication_28.Text.PadRight(1));
             CF008.Language35_37 = TXT_Language_35_37.Text.PadRight(3);
-            // This box has no MaxLength, so a value longer than one character reaches
-            // Convert.ToChar unchanged.
             CF008.Modified_Record38 = Convert.ToChar(TXT_ModifiedRecord.Text.PadRight(1));
             CF008.Cataloging_Source39 = Convert.ToChar(TXT_Cataloging_Source_39.Text.PadRight(1));
 

@@ -151,8 +151,10 @@ namespace TinyMARCEditor
                         Field007DG.ReadOnly = false;
                         break;
 
-                    // A leader being edited gets no grid fill here.
+                    // A leader being edited is filled from its positions like the other tags.
                     case Fixed_Tag_enum.Bib_LDR:
+                        Text = "LDR--BIBLIOGRAPHIC";
+                        Fill_CellValues(new Leader_Extract(FixedValues).ToList(), Text);
                         Field007DG.ReadOnly = false;
                         break;
                 }
@@ -310,10 +312,9 @@ namespace TinyMARCEditor
                         Recordtype.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
 
                         int RowIndex = Field007DG.CurrentRow.Index;
-                        // Because the null check and the DBNull check are joined with && they can
-                        // never both hold, so the inner block runs whenever the cell has a value;
-                        // a null value here throws and is swallowed by the catch below.
-                        if (!(Field007DG.CurrentRow.Cells[0].Value == null && Field007DG.CurrentRow.Cells[0].Value == DBNull.Value) || string.IsNullOrWhiteSpace(Field007DG.CurrentRow.Cells[0].Value.ToString()))
+                        // A cell with no value, such as a combobox cell left unpicked, has no
+                        // code to preselect.
+                        if (!(Field007DG.CurrentRow.Cells[0].Value == null || Field007DG.CurrentRow.Cells[0].Value == DBNull.Value || string.IsNullOrWhiteSpace(Field007DG.CurrentRow.Cells[0].Value.ToString())))
                         {
                             if (Recordtype.Items.Contains(Field007DG[0, RowIndex].Value.ToString()))
                                 Recordtype.Value = Field007DG[0, RowIndex].Value.ToString();
@@ -334,8 +335,9 @@ namespace TinyMARCEditor
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -519,7 +521,7 @@ namespace TinyMARCEditor
                     break;
 
                 case "c":
-                    LBL_Materials.Text = "008--Book";
+                    LBL_Materials.Text = "008--Music";
                     sTag = "008--MUSIC";
                     var BK = new MU008_Extract(FixedValues);
                     Values = BK.ToList();

@@ -106,7 +106,7 @@ namespace TinyMARCEditor
             }
             Record_DG.EndEdit();
             Fixed.FixedValues = Convert.ToString(Row.Cells[3].Value);
-            Fixed.IsNew = Fixed.FixedValues.Length == 0 || Fixed.Which_Tag == FixedFields.Fixed_Tag_enum.Bib_LDR;
+            Fixed.IsNew = Fixed.FixedValues.Length == 0;
             Fixed.DG_Font = Record_DG.Font;
             foreach (DataGridViewRow Leader_Row in Record_DG.Rows)
             {

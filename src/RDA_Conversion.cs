@@ -89,16 +89,16 @@ namespace TinyMARCEditor
 
                     }
                 }
-                // Subfield 6 links this field to its 880 alternate-script field. Only the sixth
-                // character of the link is read and used as a 1-based index into the 880 fields.
-                // For example, "880-01" reads '1' and picks the first 880 (index 0). A non-digit
-                // there makes Convert.ToUInt16 throw.
+                // Subfield 6 links this field to its 880 alternate-script field. The linked 880
+                // is the one whose $6 holds "260" and the same occurrence number, and number is
+                // its 1-based index among the 880 fields. For example, "880-01" picks the 880
+                // with "260-01".
                 if (Record[260][0].has_Subfield('6'))
                 {
                     int number;
                     string place = Record[260][0]['6'].ToString();
-                    place = place.Substring(5, 1);
-                    number = Convert.ToUInt16(place);
+                    place = place.Substring(3, 3);
+                    number = Record[880].FindIndex(x => x['6'].StartsWith("260" + place)) + 1;
                     // The linked 880 must also say 264 in its $6, so that the link still matches
                     // the retagged field.
                     string originalCode = Record[880][number-1]['6'];
@@ -351,14 +351,14 @@ namespace TinyMARCEditor
                 Record[245][0].Remove_Subfield('h');
             }
 
-            // This uses the same single-character 880 link rule as for 264, and removes $h from
-            // the alternate-script title too.
+            // This uses the same 880 link rule as for 264, and removes $h from the
+            // alternate-script title too.
             if (Record[245][0].has_Subfield('6'))
             {
                 int number;
                 string place = Record[245][0]['6'].ToString();
-                place = place.Substring(5, 1);
-                number = Convert.ToUInt16(place);
+                place = place.Substring(3, 3);
+                number = Record[880].FindIndex(x => x['6'].StartsWith("245" + place)) + 1;
                 Record[880][number - 1].Remove_Subfield('h');
             }
 
@@ -426,9 +426,10 @@ namespace TinyMARCEditor
                         }
                         field.Subfields_By_Code('a')[0].Data = n;
                     }
-                // A field reaches this branch only if it is still tagged 260 when this method
-                // runs.
-                if (field.Tag == 260)
+                // Every 260 has been retagged 264 before this method runs. Place and publisher
+                // are written back only when an abbreviation was spelled out, so names keep
+                // their capitals.
+                if (field.Tag == 264)
                 {
                     if (field.has_Subfield('a'))
                     {
@@ -441,7 +442,8 @@ namespace TinyMARCEditor
                         {
                             n = n.Replace("s.l.", "مكان النشر غير معروف");
                         }
-                        field.Subfields_By_Code('a')[0].Data = n;
+                        if (n != field.Subfields_By_Code('a')[0].Data.ToLower())
+                            field.Subfields_By_Code('a')[0].Data = n;
                     }
 
                     if (field.has_Subfield('b'))
@@ -456,7 +458,8 @@ namespace TinyMARCEditor
                             n = n.Replace("s.n.", "الناشر غير معروف");
                             n = n.Replace("د.ن.", "الناشر غير معروف");
                         }
-                        field.Subfields_By_Code('b')[0].Data = n;
+                        if (n != field.Subfields_By_Code('b')[0].Data.ToLower())
+                            field.Subfields_By_Code('b')[0].Data = n;
                     }
 
                     if (field.has_Subfield('c'))
@@ -551,13 +554,13 @@ namespace TinyMARCEditor
                             // The Arabic list translates spelled-out English terms as well as
                             // abbreviations, so a partly expanded record still ends up fully in
                             // Arabic.
-                            n = n.Replace("sound", "صوت");
                             n = n.Replace("audio track", "مسار-صوتي");
                             n = n.Replace("audiodisc", "اقراص صوت");
                             n = n.Replace("audio disc", "اقراص صوت");
                             n = n.Replace("audio cassette", "حافظة صوت");
                             n = n.Replace("sounddisc", "اقراص صوت");
                             n = n.Replace("sound disc", "اقراص صوت");
+                            n = n.Replace("sound", "صوت");
                             n = n.Replace("audio cassette", "حافظة صوت");
                             n = n.Replace("tables", "جداول");
                             n = n.Replace("videodisc", "اقراص فيديو");
@@ -583,8 +586,9 @@ namespace TinyMARCEditor
                             n = n.Replace("cm.", "سم.");
                             n = n.Replace(" cm", " سم");
                             n = n.Replace(" in.", "بوصة ");
-                            // "vols" must come before "vol", otherwise the "s" would be left over
-                            // after "مجلدات".
+                            // "volumes" and "vols" must come before "vol", otherwise the rest of
+                            // the word would be left over after "مجلدات".
+                            n = n.Replace("volumes", "مجلدات");
                             n = n.Replace("vols", "مجلدات");
                             n = n.Replace("vol", "مجلدات");
                             n = n.Replace("v.", "مجلدات");
@@ -593,7 +597,6 @@ namespace TinyMARCEditor
                             n = n.Replace("chiefly color", "اغلبها ملون");
                             n = n.Replace("map", "خريطة");
                             n = n.Replace("cm.", "سم.");
-                            n = n.Replace("volumes", "مجلدات");
                             n = n.Replace("illustrations", "ايضاحيات");
                             n = n.Replace("unacc.", "غير مصاحبة");
                             n = n.Replace("facsim.", "فاكس");

@@ -49,9 +49,23 @@ namespace TinyMARCEditor.Tests
             Assert.Contains(Samples.Member<ListBox>(Fixed, "LST_Help").Items.Cast<object>(), x => x.ToString().StartsWith("b"));
 
             Rows.EndEdit();
-            Illustrations.Cells[0].Value = "bc";
+            Illustrations.Cells[0].Value = "b";
+            ListBox Help = Samples.Member<ListBox>(Fixed, "LST_Help");
+            Help.SelectedItem = Help.Items.Cast<object>().First(x => x.ToString().StartsWith("c"));
+            Samples.Call(Fixed, "LST_Help_DoubleClick", Help, System.EventArgs.Empty);
             Save(Fixed);
             Assert.Equal(Samples.Book_008.Remove(18, 4).Insert(18, "bc  "), Fixed.FixedValues);
+        }
+
+        [Fact]
+        public void FixedFields_edits_an_existing_leader()
+        {
+            FixedFields Fixed = new FixedFields { Which_Tag = FixedFields.Fixed_Tag_enum.Bib_LDR, FixedValues = Samples.Book_Leader, DG_Font = Control.DefaultFont };
+            DataGridView Rows = Grid(Fixed);
+            Rows.Rows.Cast<DataGridViewRow>().Single(x => x.HeaderCell.Value.ToString().StartsWith("05")).Cells[0].Value = "c - Corrected or revised";
+            Save(Fixed);
+
+            Assert.Equal(Samples.Book_Leader.Remove(5, 1).Insert(5, "c"), Fixed.FixedValues);
         }
 
         [Fact]
@@ -109,9 +123,16 @@ namespace TinyMARCEditor.Tests
             F008006CF Dialog = new F008006CF { ControlField_Value = Computer_File_008 };
             Dialog.Show();
             Samples.Member<TextBox>(Dialog, "TXT_Date1").Text = "2001";
+            // Typed keys: the modified-record box takes one character
+            TextBox Modified = Samples.Member<TextBox>(Dialog, "TXT_ModifiedRecord");
+            Modified.Text = "";
+            foreach (char Key in "ab")
+            {
+                Samples.Call(Modified, "WndProc", Message.Create(Modified.Handle, 0x0102, (System.IntPtr)Key, System.IntPtr.Zero));
+            }
             Save(Dialog);
 
-            Assert.Equal(Computer_File_008.Remove(7, 4).Insert(7, "2001"), Dialog.ControlField_Value);
+            Assert.Equal(Computer_File_008.Remove(7, 4).Insert(7, "2001").Remove(38, 1).Insert(38, "a"), Dialog.ControlField_Value);
         }
     }
 }

@@ -12,16 +12,19 @@ namespace TinyMARCEditor.Tests
             MainForm Window = Samples.Window(Samples.Book_File());
             string[] Rows = Samples.Rows(Window);
 
-            Assert.Equal(new[] { "LDR", "001", "008", "100", "245", "880", "260", "300" }, Rows.Select(x => x.Substring(0, 3)));
-            Assert.Equal("880 10 ‡6245-01‡aكتاب العلم /‡cمحمد علي.", Rows[5]);
+            Assert.Equal(new[] { "LDR", "001", "008", "009", "100", "245", "880", "260", "300" }, Rows.Select(x => x.Substring(0, 3)));
+            Assert.Equal("009  local-9", Rows[3]);
+            Assert.Equal("880 10 ‡6245-01‡aكتاب العلم /‡cمحمد علي.", Rows[6]);
 
-            Window.Record_DG.Rows[4].Cells[3].Value = "‡6880-01‡aKitāb al-ʻulūm /‡cMuḥammad ʻAlī.";
+            Window.Record_DG.Rows[5].Cells[3].Value = "‡6880-01‡aKitāb al-ʻulūm /‡cMuḥammad ʻAlī.";
+            // A row typed into the new row, with its indicator cells left untouched
+            Window.Record_DG.Rows.Add("500", null, null, "‡aA note.");
             string Saved = System.IO.Path.GetTempFileName();
             Window.Save_Record(Saved);
             string[] Read_Back = Samples.Rows(Samples.Window(Saved));
 
-            Rows[4] = "245 10 ‡6880-01‡aKitāb al-ʻulūm /‡cMuḥammad ʻAlī.";
-            Assert.Equal(Rows.Skip(1), Read_Back.Skip(1));
+            Rows[5] = "245 10 ‡6880-01‡aKitāb al-ʻulūm /‡cMuḥammad ʻAlī.";
+            Assert.Equal(Rows.Skip(1).Concat(new[] { "500    ‡aA note." }), Read_Back.Skip(1));
             // Record length and base address are filled in; the rest of the leader stays
             Assert.Equal(Samples.Book_Leader.Substring(5, 7), Read_Back[0].Substring(10, 7));
             Assert.Equal(new System.IO.FileInfo(Saved).Length.ToString("00000"), Read_Back[0].Substring(5, 5));

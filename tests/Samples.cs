@@ -45,6 +45,7 @@ namespace TinyMARCEditor.Tests
             return Record_File(Book_Leader,
                 new[] { "001", "", "rec-001" },
                 new[] { "008", "", Book_008 },
+                new[] { "009", "", "local-9" },
                 new[] { "300", "  ", "|a 200 p. :|b ill. ;|c 24 cm" },
                 new[] { "100", "0 ", "|a Muḥammad ʻAlī." },
                 new[] { "880", "10", "|6 245-01|a كتاب العلم /|c محمد علي." },

@@ -118,19 +118,14 @@ namespace SobekCM.Bib_Package.MARC.ControlFields
         }
     }
 
-    /// <summary> Leader positions 06 and 07 </summary>
-    public class Leader_Extract
+    /// <summary> The leader: 00-04, each position from 05 to 11, 12-16, each position from 17 to 23 </summary>
+    public class Leader_Extract : Field_Extract
     {
         /// <summary> Reads the leader, padded with blanks when short </summary>
-        public Leader_Extract(string leader)
-        {
-            leader = (leader ?? "").PadRight(8);
-            Record_Type06 = leader.Substring(6, 1);
-            Bibliographic_Leve07 = leader.Substring(7, 1);
-        }
+        public Leader_Extract(string leader) : base(leader, 5, 1, 1, 1, 1, 1, 1, 1, 5, 1, 1, 1, 1, 1, 1, 1) { }
         /// <summary> Type of record </summary>
-        public string Record_Type06 { get; private set; }
+        public string Record_Type06 { get { return G[2]; } }
         /// <summary> Bibliographic level </summary>
-        public string Bibliographic_Leve07 { get; private set; }
+        public string Bibliographic_Leve07 { get { return G[3]; } }
     }
 }

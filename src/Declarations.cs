@@ -144,7 +144,7 @@ namespace TinyMARCEditor
                 {
                     // Tag 880 fields are skipped here because they are emitted only beside the
                     // field whose $6 points at them; an 880 with no partner gets a row of its own.
-                    if (R.Tag != 880 || !Record.Sorted_MARC_Tag_List.Exists(x => x.Tag != 880 && x.has_Subfield('6') && R['6'].StartsWith(Adjust_TAGs(x.Tag) + x['6'].Substring(3, 3))))
+                    if (R.Tag != 880 || !Record.Sorted_MARC_Tag_List.Exists(x => x.Tag != 880 && Links_880(x, R)))
                     {
                         string sID = "";    string sInd = "";   
                         DG.Rows[i].Cells[0].Value = Adjust_TAGs(R.Tag);
@@ -161,10 +161,7 @@ namespace TinyMARCEditor
                             //Find out whether field 880 does also exist in this record
                             if (SF.Subfield_Code == '6' && R.Tag != 880)
                             {
-                                // The 880 entry is the one whose $6 holds this tag and the
-                                // occurrence number of this $6, so "880-02" in a 245 selects the
-                                // 880 with "245-02"; data shorter than six characters throws.
-                                SectionNumber = Record[880].FindIndex(x => x['6'].StartsWith(Adjust_TAGs(R.Tag) + SF.Data.Substring(3, 3)));
+                                SectionNumber = Record[880].FindIndex(x => Links_880(R, x));
                                 IsModif = SectionNumber >= 0;
                             }
                         }
@@ -301,6 +298,16 @@ namespace TinyMARCEditor
 
 
             return Rec;
+        }
+
+        /// <summary>
+        /// Tells whether Field's $6 links it to this 880: the 880's $6 holds Field's tag and the
+        /// occurrence number of Field's $6, so "880-02" in a 245 links the 880 with "245-02";
+        /// a $6 shorter than six characters throws.
+        /// </summary>
+        private bool Links_880(MARC_Field Field, MARC_Field Field_880)
+        {
+            return Field.has_Subfield('6') && Field_880['6'].StartsWith(Adjust_TAGs(Field.Tag) + Field['6'].Substring(3, 3));
         }
 
         // produce the right TAG name like 006

@@ -307,22 +307,22 @@ namespace TinyMARCEditor
             
                     if (iLength == 1)
                     {
-                        DataGridViewComboBoxCell Recordtype = new DataGridViewComboBoxCell();
-                        Recordtype.Items.AddRange(slist.ToArray());
-                        Recordtype.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+                        DataGridViewComboBoxCell Codes_Cell = new DataGridViewComboBoxCell();
+                        Codes_Cell.Items.AddRange(slist.ToArray());
+                        Codes_Cell.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
 
                         int RowIndex = Field007DG.CurrentRow.Index;
                         // A cell with no value, such as a combobox cell left unpicked, has no
                         // code to preselect.
                         if (!(Field007DG.CurrentRow.Cells[0].Value == null || Field007DG.CurrentRow.Cells[0].Value == DBNull.Value || string.IsNullOrWhiteSpace(Field007DG.CurrentRow.Cells[0].Value.ToString())))
                         {
-                            if (Recordtype.Items.Contains(Field007DG[0, RowIndex].Value.ToString()))
-                                Recordtype.Value = Field007DG[0, RowIndex].Value.ToString();
+                            if (Codes_Cell.Items.Contains(Field007DG[0, RowIndex].Value.ToString()))
+                                Codes_Cell.Value = Field007DG[0, RowIndex].Value.ToString();
                         }
                         // Swapping in a combobox cell replaces the text cell for this row only; it
                         // is done only for one-character positions so a code picked from the list
                         // fills the whole position.
-                        Field007DG[0, RowIndex] = Recordtype;
+                        Field007DG[0, RowIndex] = Codes_Cell;
                     }
                     else
                     {
@@ -506,15 +506,13 @@ namespace TinyMARCEditor
                         LBL_Materials.Text = "008--CONTINUING RESOURCES";
                         sTag = "008--CONTINUING";
 
-                        var BC = new CR008_Extract(FixedValues);
-                        Values = BC.ToList();
+                        Values = new CR008_Extract(FixedValues).ToList();
                     }
                     else
                     {
                         LBL_Materials.Text = "008--Book";
                         sTag = "008--BOOKS";
-                        var MC = new BK008_Extract(FixedValues);
-                        Values = MC.ToList();
+                        Values = new BK008_Extract(FixedValues).ToList();
 
                     }
 
@@ -523,81 +521,68 @@ namespace TinyMARCEditor
                 case "c":
                     LBL_Materials.Text = "008--Music";
                     sTag = "008--MUSIC";
-                    var BK = new MU008_Extract(FixedValues);
-                    Values = BK.ToList();
+                    Values = new MU008_Extract(FixedValues).ToList();
                     break;
 
                 case "d":
                     sTag = "008--MUSIC";
-                    var CF = new MU008_Extract(FixedValues);
-                    Values = CF.ToList();
+                    Values = new MU008_Extract(FixedValues).ToList();
                     break;
 
                 case "e":
                     sTag = "008--MAPS";
-                    var CR = new MP008_Extract(FixedValues);
-                    Values = CR.ToList();
+                    Values = new MP008_Extract(FixedValues).ToList();
                     break;
 
                 case "f":
                     sTag = "008--MAPS";
-                    var MN = new MP008_Extract(FixedValues);
-                    Values = MN.ToList();
+                    Values = new MP008_Extract(FixedValues).ToList();
                     break;
 
                 case "g":
                     sTag = "008--VISUAL";
-                    var MP = new VM008_Extract(FixedValues);
-                    Values = MP.ToList();
+                    Values = new VM008_Extract(FixedValues).ToList();
                     break;
 
                 case "i":
                     sTag = "008--MUSIC";
-                    var MU = new MU008_Extract(FixedValues);
-                    Values = MU.ToList();
+                    Values = new MU008_Extract(FixedValues).ToList();
                     break;
 
                 case "j":
                     sTag = "008--MUSIC";
-                    var MX = new MU008_Extract(FixedValues);
-                    Values = MX.ToList();
+                    Values = new MU008_Extract(FixedValues).ToList();
                     break;
 
                 case "k":
                     sTag = "008--VISUAL";
-                    var VM = new VM008_Extract(FixedValues);
-                    Values = VM.ToList();
+                    Values = new VM008_Extract(FixedValues).ToList();
                     break;
 
                 case "m":
                     sTag = "008--COMPUTER";
-                    var z = new CF008_Extract(FixedValues);
-                    Values = z.ToList();
+                    Values = new CF008_Extract(FixedValues).ToList();
                     break;
 
                 case "o":
                     sTag = "008--VISUAL";
-                    var X = new VM008_Extract(FixedValues);
-                    Values = X.ToList();
+                    Values = new VM008_Extract(FixedValues).ToList();
                     break;
 
                 case "p":
                     sTag = "008--MIXED";
-                    var C = new MX008_Extract(FixedValues);
-                    Values = C.ToList();
+                    Values = new MX008_Extract(FixedValues).ToList();
                     break;
 
                 case "r":
                     sTag = "008--VISUAL";
-                    var E = new VM008_Extract(FixedValues);
-                    Values = E.ToList();
+                    Values = new VM008_Extract(FixedValues).ToList();
                     break;
 
                 case "t":
                     LBL_Materials.Text = "008--Book";
                     sTag = "008--BOOKS";
-                    var BK1 = new BK008_Extract(FixedValues);
-                    Values = BK1.ToList();
+                    Values = new BK008_Extract(FixedValues).ToList();
                     break;
             }
             // The tag name is kept in the form's Text because the edit, double-click and save
@@ -625,20 +610,20 @@ namespace TinyMARCEditor
                     // name.
                     Text = Text + "Continuing Resources";
                     LBL_Materials.Text = Text;
-                    CR006_Extract BK1 = new CR006_Extract();
+                    CR006_Extract Continuing = new CR006_Extract();
                     // For a new field the extractor builds a default value instead of parsing the
                     // existing one; either way the grid is filled from the extractor's list.
                     if (IsNew)
                     {
                        
-                        TagValues = BK1.CR006_Make();
+                        TagValues = Continuing.CR006_Make();
                     }
                     else
                     {
-                        BK1.CR006_Break(TagValues);
+                        Continuing.CR006_Break(TagValues);
 
                     }
-                    Values = BK1.ToList();
+                    Values = Continuing.ToList();
                     sTag = "006--CONTINUING";
                     break;
 
@@ -646,54 +631,54 @@ namespace TinyMARCEditor
 
                     Text = Text + "Books";
                     LBL_Materials.Text = Text;
-                    BK006_Extract BK = new BK006_Extract(BK006_Extract.Book_Type.Book);
+                    BK006_Extract Book = new BK006_Extract(BK006_Extract.Book_Type.Book);
                     if (IsNew)
                     {
-                        TagValues = BK.BK006_Make();
+                        TagValues = Book.BK006_Make();
                     }
                     else
                     {
-                        BK.BK006_Break(TagValues);
+                        Book.BK006_Break(TagValues);
 
                     }
 
-                    Values = BK.ToList();
+                    Values = Book.ToList();
                     sTag = "006--BOOKS";
                     break;
 
                 case "c":
                     Text = Text + "Notated music";
                     LBL_Materials.Text = Text;
-                    MU006_Extract Bk = new MU006_Extract(MU006_Extract.Music_Type.Notated_music);
+                    MU006_Extract Notated_Music = new MU006_Extract(MU006_Extract.Music_Type.Notated_music);
                     if (IsNew)
                     {
-                        TagValues = Bk.MU006_Make();
+                        TagValues = Notated_Music.MU006_Make();
                     }
                     else
                     {
-                        Bk.MU006_Break(TagValues);
+                        Notated_Music.MU006_Break(TagValues);
 
                     }
                     sTag = "006--MUSIC";
-                    Values = Bk.ToList();
+                    Values = Notated_Music.ToList();
                     break;
 
                 case "d":
                     Text = Text + "Manuscript notated music";
                     LBL_Materials.Text = Text;
-                    MU006_Extract CF = new MU006_Extract(MU006_Extract.Music_Type.Manuscript_notated_music);
+                    MU006_Extract Manuscript_Music = new MU006_Extract(MU006_Extract.Music_Type.Manuscript_notated_music);
                     if (IsNew)
                     {
-                        TagValues = CF.MU006_Make();
+                        TagValues = Manuscript_Music.MU006_Make();
                     }
                     else
                     {
-                        CF.MU006_Break(TagValues);
+                        Manuscript_Music.MU006_Break(TagValues);
 
                     }
 
                     sTag = "006--MUSIC";
-                    Values = CF.ToList();
+                    Values = Manuscript_Music.ToList();
 
                     break;
 
@@ -701,20 +686,20 @@ namespace TinyMARCEditor
 
                     Text = Text + "Cartographic material";
                     LBL_Materials.Text = Text;
-                    MP006_Extract CR = new MP006_Extract(MP006_Extract.Map_Type.Cartographic_material);
+                    MP006_Extract Map = new MP006_Extract(MP006_Extract.Map_Type.Cartographic_material);
                     if (IsNew)
                     {
-                        TagValues = CR.MP006_Make();
+                        TagValues = Map.MP006_Make();
                     }
                     else
                     {
-                        CR.MP006_Break(TagValues);
+                        Map.MP006_Break(TagValues);
 
                     }
 
                     sTag = "006--MAPS";
 
-                    Values = CR.ToList();
+                    Values = Map.ToList();
 
                     break;
 
@@ -722,181 +707,181 @@ namespace TinyMARCEditor
 
                     Text = Text + "Manuscript cartographic material";
                     LBL_Materials.Text = Text;
-                    MP006_Extract MN = new MP006_Extract(MP006_Extract.Map_Type.Manuscript_cartographic_material);
+                    MP006_Extract Manuscript_Map = new MP006_Extract(MP006_Extract.Map_Type.Manuscript_cartographic_material);
                     if (IsNew)
                     {
-                        TagValues = MN.MP006_Make();
+                        TagValues = Manuscript_Map.MP006_Make();
                     }
                     else
                     {
-                        MN.MP006_Break(TagValues);
+                        Manuscript_Map.MP006_Break(TagValues);
 
                     }
                     sTag = "006--MAPS";
 
-                    Values = MN.ToList();
+                    Values = Manuscript_Map.ToList();
 
                     break;
 
                 case "g":
                     Text = Text + "Projected medium";
                     LBL_Materials.Text = Text;
-                    VM006_Extract MP = new VM006_Extract(VM006_Extract.VM_Type.Projected_medium);
+                    VM006_Extract Projected_Medium = new VM006_Extract(VM006_Extract.VM_Type.Projected_medium);
                     if (IsNew)
                     {
-                        TagValues = MP.VM006_Make();
+                        TagValues = Projected_Medium.VM006_Make();
                     }
                     else
                     {
-                        MP.VM006_Break(TagValues);
+                        Projected_Medium.VM006_Break(TagValues);
 
                     }
 
                     sTag = "006--VISUAL";
-                    Values = MP.ToList();
+                    Values = Projected_Medium.ToList();
 
                     break;
 
                 case "i":
                     Text = Text + "Nonmusical sound recording";
                     LBL_Materials.Text = Text;
-                    MU006_Extract MU = new MU006_Extract(MU006_Extract.Music_Type.Nonmusical_sound_recording);
+                    MU006_Extract Nonmusical_Sound = new MU006_Extract(MU006_Extract.Music_Type.Nonmusical_sound_recording);
                     if (IsNew)
                     {
-                        TagValues = MU.MU006_Make();
+                        TagValues = Nonmusical_Sound.MU006_Make();
                     }
                     else
                     {
-                        MU.MU006_Break(TagValues);
+                        Nonmusical_Sound.MU006_Break(TagValues);
 
                     }
                     sTag = "006--MUSIC";
 
-                    Values = MU.ToList();
+                    Values = Nonmusical_Sound.ToList();
                     break;
 
                 case "j":
                     Text = Text + "Musical sound recording";
                     LBL_Materials.Text = Text;
-                    MU006_Extract MX = new MU006_Extract(MU006_Extract.Music_Type.Musical_sound_recording);
+                    MU006_Extract Musical_Sound = new MU006_Extract(MU006_Extract.Music_Type.Musical_sound_recording);
                     if (IsNew)
                     {
-                        TagValues = MX.MU006_Make();
+                        TagValues = Musical_Sound.MU006_Make();
                     }
                     else
                     {
-                        MX.MU006_Break(TagValues);
+                        Musical_Sound.MU006_Break(TagValues);
 
                     }
                     sTag = "006--MUSIC";
 
-                    Values = MX.ToList();
+                    Values = Musical_Sound.ToList();
                     break;
 
                 case "k":
                     Text = Text + "Two-dimensional nonprojectable graphic";
                     LBL_Materials.Text = Text;
-                    VM006_Extract VM = new VM006_Extract(VM006_Extract.VM_Type.Two_dimensional_nonprojectable_graphic);
+                    VM006_Extract Graphic = new VM006_Extract(VM006_Extract.VM_Type.Two_dimensional_nonprojectable_graphic);
                     if (IsNew)
                     {
-                        TagValues = VM.VM006_Make();
+                        TagValues = Graphic.VM006_Make();
                     }
                     else
                     {
-                        VM.VM006_Break(TagValues);
+                        Graphic.VM006_Break(TagValues);
 
                     }
                     sTag = "006--VISUAL";
 
-                    Values = VM.ToList();
+                    Values = Graphic.ToList();
                     break;
 
                 case "m":
                     Text = Text + "Computer file";
                     LBL_Materials.Text = Text;
-                    CF006_Extract z = new CF006_Extract();
+                    CF006_Extract Computer_File = new CF006_Extract();
                     if (IsNew)
                     {
-                        TagValues = z.CF006_Make();
+                        TagValues = Computer_File.CF006_Make();
                     }
                     else
                     {
-                        z.CF006_Break(TagValues);
+                        Computer_File.CF006_Break(TagValues);
 
                     }
                     sTag = "006--COMPUTER";
 
-                    Values = z.ToList();
+                    Values = Computer_File.ToList();
                     break;
 
                 case "o":
                     Text = Text + "Kit";
                     LBL_Materials.Text = Text;
-                    VM006_Extract X = new VM006_Extract(VM006_Extract.VM_Type.Kit);
+                    VM006_Extract Kit = new VM006_Extract(VM006_Extract.VM_Type.Kit);
                     if (IsNew)
                     {
-                        TagValues = X.VM006_Make();
+                        TagValues = Kit.VM006_Make();
                     }
                     else
                     {
-                        X.VM006_Break(TagValues);
+                        Kit.VM006_Break(TagValues);
 
                     }
                     sTag = "006--VISUAL";
 
-                    Values = X.ToList();
+                    Values = Kit.ToList();
                     break;
 
                 case "p":
                     Text = Text + "Mixed materials";
                     LBL_Materials.Text = Text;
-                    MX006_Extract C = new MX006_Extract();
+                    MX006_Extract Mixed = new MX006_Extract();
                     if (IsNew)
                     {
-                        TagValues = C.MX006_Make();
+                        TagValues = Mixed.MX006_Make();
                     }
                     else
                     {
-                        C.MX006_Break(TagValues);
+                        Mixed.MX006_Break(TagValues);
 
                     }
                     sTag = "006--MIXED";
 
-                    Values = C.ToList();
+                    Values = Mixed.ToList();
                     break;
 
                 case "r":
                     Text = Text + "Three-dimensional artifact";
                     LBL_Materials.Text = Text;
-                    VM006_Extract E = new VM006_Extract(VM006_Extract.VM_Type.Three_dimensional_artifact);
+                    VM006_Extract Artifact = new VM006_Extract(VM006_Extract.VM_Type.Three_dimensional_artifact);
                     if (IsNew)
                     {
-                        TagValues = E.VM006_Make();
+                        TagValues = Artifact.VM006_Make();
                     }
                     else
                     {
-                        E.VM006_Break(TagValues);
+                        Artifact.VM006_Break(TagValues);
 
                     }
                     sTag = "006--VISUAL";
 
-                    Values = E.ToList();
+                    Values = Artifact.ToList();
                     break;
 
                 case "t":
                     Text = Text + "Manuscript language material";
                     LBL_Materials.Text = Text;
-                    BK006_Extract Bk1 = new BK006_Extract(BK006_Extract.Book_Type.Manuscript_language_material);
+                    BK006_Extract Manuscript_Text = new BK006_Extract(BK006_Extract.Book_Type.Manuscript_language_material);
                     if (IsNew)
                     {
-                        TagValues = Bk1.BK006_Make();
+                        TagValues = Manuscript_Text.BK006_Make();
                     }
                     else
                     {
-                        Bk1.BK006_Break(TagValues);
+                        Manuscript_Text.BK006_Break(TagValues);
 
                     }
-                    Values = Bk1.ToList();
+                    Values = Manuscript_Text.ToList();
                     sTag = "006--BOOKS";
 
                     break;
@@ -921,111 +906,93 @@ namespace TinyMARCEditor
                 case "a":
                     LBL_Materials.Text = "007 - Map";
                     sTag = "007--MAP";
-                    var X = new Map007_Extract(TagValues);
-                    Values = X.ToList();
+                    Values = new Map007_Extract(TagValues).ToList();
                     break;
      
                 case "c":
                     LBL_Materials.Text = "007 - Electronic Resources";
                     sTag = "007--ELECTRONIC";
-                    var Z = new E_Resources007_Extract(TagValues);
-
-                    Values = Z.ToList();
+                    Values = new E_Resources007_Extract(TagValues).ToList();
                     break;
 
                 case "d":
                     LBL_Materials.Text = "007 - Globe";
                     sTag = "007--GLOBE";
 
-                    var CF = new Globe007_Extract(TagValues);
-
-                    Values = CF.ToList();
+                    Values = new Globe007_Extract(TagValues).ToList();
                     break;
 
                 case "f":
                     LBL_Materials.Text = "007 - Tactile Material";
                     sTag = "007--TACTILE";
                     
-                    var CR = new Tactile_Material007_Extract(TagValues);
-
-                    Values = CR.ToList();
+                    Values = new Tactile_Material007_Extract(TagValues).ToList();
                     break;
 
                 case "g":
                     LBL_Materials.Text = "007 - Projected graphic";
                     sTag = "007--PROJECTED";
-                    var VM = new Projected_Graphic007_Extract(TagValues);
-                    Values = VM.ToList();
+                    Values = new Projected_Graphic007_Extract(TagValues).ToList();
                     break;
 
                 case "h":
                     LBL_Materials.Text = "007 - Microform";
                     sTag = "007--MICROFORM";
-                    var VM0 = new Microform007_Extract(TagValues);
-                    Values = VM0.ToList();
+                    Values = new Microform007_Extract(TagValues).ToList();
                     break;
 
                 case "k":
                     LBL_Materials.Text = "007 - Nonprojected graphic";
                     sTag = "007--NONPROJECTED";
-                    var VM1 = new Nonprojected_Graphic007_Extract(TagValues);
-                    Values = VM1.ToList();
+                    Values = new Nonprojected_Graphic007_Extract(TagValues).ToList();
                     break;
 
                 case "m":
                     LBL_Materials.Text = "007 - Motion picture";
                     sTag = "007--MOTION";
-                    var VM2 = new Motion_Picture007_Extract(TagValues);
-                    Values = VM2.ToList();
+                    Values = new Motion_Picture007_Extract(TagValues).ToList();
                     break;
 
                 case "o":
                     LBL_Materials.Text = "007 - Kit";
                     sTag = "007--KIT";
-                    var M = new Kit007_Extract(TagValues);
-                    Values = M.ToList();
+                    Values = new Kit007_Extract(TagValues).ToList();
                     break;
 
                 case "q":
                     LBL_Materials.Text = "007 - Notated music";
                     sTag = "007--NOTATED";
-                    var N = new Notated_Music007_Extract(TagValues);
-                    Values = N.ToList();
+                    Values = new Notated_Music007_Extract(TagValues).ToList();
                     break;
 
                 case "t":
                     LBL_Materials.Text = "007 - Text";
                     sTag = "007--TEXT";
-                    var c = new Text007_Extract(TagValues);
-                    Values = c.ToList();
+                    Values = new Text007_Extract(TagValues).ToList();
                     break;
 
                 case "z":
                     LBL_Materials.Text = "007 - Unspecified";
                     sTag = "007--UNSPECIFIED";
-                    var d = new Unspecified007_Extract(TagValues);
-                    Values = d.ToList();
+                    Values = new Unspecified007_Extract(TagValues).ToList();
                     break;
 
                 case "r":
                     LBL_Materials.Text = "007 - RemoteSensing image";
                     sTag = "007--REMOTE";
-                    var e = new Remote_Sensing_Image007_Extract(TagValues);
-                    Values = e.ToList();
+                    Values = new Remote_Sensing_Image007_Extract(TagValues).ToList();
                     break;
 
                 case "s":
                     LBL_Materials.Text = "007 - Sound recording";
                     sTag = "007--SOUND";
-                    var f = new Sound_Recording007_Extract(TagValues);
-                    Values = f.ToList();
+                    Values = new Sound_Recording007_Extract(TagValues).ToList();
                     break;
 
                 case "v":
                     LBL_Materials.Text = "007 - Videorecording";
                     sTag = "007--VIDEORECORDING";
-                    var g = new Videorecording007_Extract(TagValues);
-                    Values = g.ToList();
+                    Values = new Videorecording007_Extract(TagValues).ToList();
                     break;
             }
             Text = sTag;
@@ -1039,8 +1006,8 @@ namespace TinyMARCEditor
             /// <param name="e"></param>
         private void Field007DG_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            TextBox _addrCell = e.Control as TextBox;
-            if (_addrCell != null)
+            TextBox TextB = e.Control as TextBox;
+            if (TextB != null)
             {
                 int PositionLength;
                 string Position = Field007DG.CurrentRow.HeaderCell.Value.ToString();
@@ -1074,7 +1041,7 @@ namespace TinyMARCEditor
 
                 // Padding brings the edit text to the position's full length so the saved slice
                 // never falls short.
-                _addrCell.Text = _addrCell.Text.PadLeft(PositionLength);
+                TextB.Text = TextB.Text.PadLeft(PositionLength);
                 if (HasValues)
                 {
                     slist.Clear();
@@ -1087,7 +1054,7 @@ namespace TinyMARCEditor
                 // are widened to their length.
                 if (PositionLength > 1)
                 {
-                    _addrCell.MaxLength = PositionLength;
+                    TextB.MaxLength = PositionLength;
 
                 }
                 if (Field007DG.CurrentRow.HeaderCell.Value.ToString().Contains("Undefined"))

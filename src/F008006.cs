@@ -16,7 +16,7 @@ namespace TinyMARCEditor
         /// </summary>
         public string TagValues;
         /// <summary>
-        /// Chooses the 008 layout. It must match one of the case labels in Tag008_Materials_Swicth
+        /// Chooses the 008 layout. It must match one of the case labels in Tag008_Materials_Switch
         /// exactly, including case and spacing. Any other value leaves the grid with no rows.
         /// </summary>
         public string Material_Form;
@@ -67,14 +67,14 @@ namespace TinyMARCEditor
                 CMB_Types.Visible = false;
                 if (Is_008)
                 {
-                    Tag008_Materials_Swicth();
+                    Tag008_Materials_Switch();
                 }
                 else
                 {
                     // Position 00 of a 006 is its form of material, so a 006 carries its own
                     // layout. TagValues must be at least one character long here.
                     Material_Form006 = this.TagValues.Substring(0, 1);
-                    Tag006_Materials_Swicth();
+                    Tag006_Materials_Switch();
                 }
             }
         }
@@ -1152,9 +1152,9 @@ namespace TinyMARCEditor
             }
         }
         #endregion
-        #region Swicth
-        ///Swicth materials form 
-        private void Tag008_Materials_Swicth()
+        #region Switch
+        ///Switch materials form 
+        private void Tag008_Materials_Switch()
         {
             // The window title and the label show the same text.
             this.Text = "008 - " + Material_Form;
@@ -1217,7 +1217,7 @@ namespace TinyMARCEditor
         /// a default 006 with the library's _Make, using the subtype that matches the code. That
         /// way position 00 agrees with the chosen type before the rows are drawn.
         /// </summary>
-        private void Tag006_Materials_Swicth()
+        private void Tag006_Materials_Switch()
         {
             // The title is reset before each case appends to it. Without this, picking a second
             // type in the combo box would chain the names together.
@@ -1418,14 +1418,14 @@ namespace TinyMARCEditor
         /// becomes "en " so that Modified record still lands at 38. Reading two characters and
         /// trimming handles both "6 Date..." (giving 6) and "10 Undefined" (giving 10).
         /// </summary>
-        private void underlayingTextBox_Leave(object sender, EventArgs e)
+        private void underlyingTextBox_Leave(object sender, EventArgs e)
         {
             int CurrentRow = Field007DG.CurrentRow.Index;
             TextBox textbox = (TextBox)sender;
-            int Lenghtt = Convert.ToUInt16(Field007DG.Rows[CurrentRow].HeaderCell.Value.ToString().Substring(0, 2).Trim());
+            int Length = Convert.ToUInt16(Field007DG.Rows[CurrentRow].HeaderCell.Value.ToString().Substring(0, 2).Trim());
             // Zero is raised to one so that a row always contributes at least one character.
-            if (Lenghtt == 0) Lenghtt = 1;
-            textbox.Text = textbox.Text.PadRight(Lenghtt);
+            if (Length == 0) Length = 1;
+            textbox.Text = textbox.Text.PadRight(Length);
         }
         /// <summary>
         /// Limits typing to the width given by the header, and is set again on each key press for
@@ -1435,10 +1435,9 @@ namespace TinyMARCEditor
         {
             int CurrentRow = Field007DG.CurrentRow.Index;
             TextBox textbox = (TextBox)sender;
-            int Lenghtt = Convert.ToUInt16(Field007DG.Rows[CurrentRow].HeaderCell.Value.ToString().Substring(0, 1));
-            if (Lenghtt == 0) Lenghtt = 1;
-            textbox.MaxLength = Lenghtt;
-            int A = textbox.SelectionStart;
+            int Length = Convert.ToUInt16(Field007DG.Rows[CurrentRow].HeaderCell.Value.ToString().Substring(0, 1));
+            if (Length == 0) Length = 1;
+            textbox.MaxLength = Length;
         }
         #endregion
 
@@ -1453,10 +1452,10 @@ namespace TinyMARCEditor
             if (TextB != null)
             {
                 TextB.KeyDown -= new KeyEventHandler(this.underlyingTextBox_KeyDown);
-                TextB.Leave -= new EventHandler(this.underlayingTextBox_Leave);
+                TextB.Leave -= new EventHandler(this.underlyingTextBox_Leave);
 
                 TextB.KeyDown += new KeyEventHandler(this.underlyingTextBox_KeyDown);
-                TextB.Leave += new EventHandler(this.underlayingTextBox_Leave);
+                TextB.Leave += new EventHandler(this.underlyingTextBox_Leave);
             }
         }
 
@@ -1472,7 +1471,7 @@ namespace TinyMARCEditor
             // The layout methods fill rows starting at index 0 and add rows as they go. Clearing
             // first keeps an earlier type's rows from mixing with the new one.
             Field007DG.Rows.Clear();
-            Tag006_Materials_Swicth();
+            Tag006_Materials_Switch();
         }
     }
 }

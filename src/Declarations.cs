@@ -241,7 +241,6 @@ namespace TinyMARCEditor
                         if (Convert.ToInt16(sTag) > 9)
                         {
                             string strTemp_I1_I2 = "  ";
-                            MARC_Field NewField = new MARC_Field();
                             
                             sTag= R.Cells[0].Value.ToString();
                             TagN = Convert.ToInt16(sTag);
@@ -281,7 +280,7 @@ namespace TinyMARCEditor
                                 CntlFieldValue = stemp;                               
                             }
 
-                            NewField = Rec.Add_Field(TagN, strTemp_I1_I2, CntlFieldValue, '|');
+                            Rec.Add_Field(TagN, strTemp_I1_I2, CntlFieldValue, '|');
                         }
                     }
                 }
@@ -294,7 +293,6 @@ namespace TinyMARCEditor
                     }
                 }
             }
-            string SGVU = Rec.To_Machine_Readable_Record();
 
 
             return Rec;
@@ -356,8 +354,6 @@ namespace TinyMARCEditor
         {
             string tempStr = "";
             // convert all subfields of the field from romanized text to Arabic
-            MARC_Field Converted_R_to_A_Field = new MARC_Field();
-
             Translitrator.UTF8.Arabic.Translitrate To_Arabic = new Translitrator.UTF8.Arabic.Translitrate();
 
             foreach (SobekCM.Bib_Package.MARC.MARC_Subfield SF in UTF8_Romanized_Field.Subfields)
@@ -371,10 +367,8 @@ namespace TinyMARCEditor
                 // object is returned.
                 SF.Data = tempStr;
             }
-            
-            Converted_R_to_A_Field = UTF8_Romanized_Field;
-            
-            return Converted_R_to_A_Field;
+
+            return UTF8_Romanized_Field;
         }
         public string Translitrate_ToArabic(string UTF8_Ramanized_Data)
         {

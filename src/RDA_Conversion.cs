@@ -44,11 +44,9 @@ namespace TinyMARCEditor
         /// </example>
         public MARC_Record ToRDA(SobekCM.Bib_Package.MARC.MARC_Record Record, Languges Language)
         {
-            MARC_Record NewRecord = new MARC_Record();
-            // From here NewRecord and Record are the same object, so the caller's record is
-            // changed in place and also returned. The MARC_Record created on the line above is not
-            // used.
-            NewRecord = Record;
+            // NewRecord and Record are the same object, so the caller's record is changed in place
+            // and also returned.
+            MARC_Record NewRecord = Record;
 
             string t, ct;
             string carrier = "-";
@@ -96,7 +94,7 @@ namespace TinyMARCEditor
                 if (Record[260][0].has_Subfield('6'))
                 {
                     int number;
-                    string place = Record[260][0]['6'].ToString();
+                    string place = Record[260][0]['6'];
                     place = place.Substring(3, 3);
                     number = Record[880].FindIndex(x => x['6'].StartsWith("260" + place)) + 1;
                     // The linked 880 must also say 264 in its $6, so that the link still matches
@@ -356,7 +354,7 @@ namespace TinyMARCEditor
             if (Record[245][0].has_Subfield('6'))
             {
                 int number;
-                string place = Record[245][0]['6'].ToString();
+                string place = Record[245][0]['6'];
                 place = place.Substring(3, 3);
                 number = Record[880].FindIndex(x => x['6'].StartsWith("245" + place)) + 1;
                 Record[880][number - 1].Remove_Subfield('h');

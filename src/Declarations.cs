@@ -294,7 +294,6 @@ namespace TinyMARCEditor
                 }
             }
 
-
             return Rec;
         }
 

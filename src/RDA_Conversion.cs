@@ -89,22 +89,22 @@ namespace TinyMARCEditor
                 }
                 // Subfield 6 links this field to its 880 alternate-script field. The linked 880
                 // is the one whose $6 holds "260" and the same occurrence number, and number is
-                // its 1-based index among the 880 fields. For example, "880-01" picks the 880
+                // its index among the 880 fields. For example, "880-01" picks the 880
                 // with "260-01".
                 if (Record[260][0].has_Subfield('6'))
                 {
                     int number;
                     string place = Record[260][0]['6'];
                     place = place.Substring(3, 3);
-                    number = Record[880].FindIndex(x => x['6'].StartsWith("260" + place)) + 1;
+                    number = Record[880].FindIndex(x => x['6'].StartsWith("260" + place));
                     // The linked 880 must also say 264 in its $6, so that the link still matches
                     // the retagged field.
-                    string originalCode = Record[880][number-1]['6'];
+                    string originalCode = Record[880][number]['6'];
                     string update = originalCode.Replace("260", "264");
-                    Record[880][number - 1].Update_Subfield('6', update, originalCode);
+                    Record[880][number].Update_Subfield('6', update, originalCode);
                     // The 880 takes the same indicators as its linked field, so it is also marked
                     // as publication.
-                    Record[880][number - 1].Indicators = Record[260][0].Indicators;
+                    Record[880][number].Indicators = Record[260][0].Indicators;
 
                 }
             }
@@ -356,8 +356,8 @@ namespace TinyMARCEditor
                 int number;
                 string place = Record[245][0]['6'];
                 place = place.Substring(3, 3);
-                number = Record[880].FindIndex(x => x['6'].StartsWith("245" + place)) + 1;
-                Record[880][number - 1].Remove_Subfield('h');
+                number = Record[880].FindIndex(x => x['6'].StartsWith("245" + place));
+                Record[880][number].Remove_Subfield('h');
             }
 
 
